@@ -1,0 +1,11 @@
+using Lanravex.Forum.Entities;
+using Lanravex.Forum.Plugins.View;
+using Lanravex.Forum.Plugins.DeployContext;
+
+namespace Lanravex.Forum.Plugins.ActionContext
+{
+    public interface IViewActionContext
+    {
+        PostEntity Post { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Lanravex.Forum.Plugins
+{
+    public interface IPlugin
+    {
+        void Initialize(IPluginInitContext context);
+    }
+}
