@@ -13,7 +13,7 @@ namespace Lanravex.Forum.Plugins.DomainContext
 
 namespace Lanravex.Forum.Plugins.ActionContext
 {
-    public interface IReplyActionContext
+    public interface IReplyActionContext : IActionContext
     {
         DomainContext.IPost Post { get; }
 

@@ -14,7 +14,7 @@ namespace Lanravex.Forum.Plugins.DomainContext
 
 namespace Lanravex.Forum.Plugins.ActionContext
 {
-    public interface ITopicActionContext
+    public interface ITopicActionContext : IActionContext
     {
         DomainContext.ITopic Topic { get; }
 

@@ -4,7 +4,7 @@ using Lanravex.Forum.Plugins.DeployContext;
 
 namespace Lanravex.Forum.Plugins.ActionContext
 {
-    public interface IViewActionContext
+    public interface IViewActionContext : IActionContext
     {
         PostEntity Post { get; }
     }
