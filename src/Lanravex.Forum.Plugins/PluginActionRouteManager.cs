@@ -73,7 +73,7 @@ namespace Lanravex.Forum.Plugins.View
             {
                 b.Append("(.*?)");
             }
-            else if ("*".Equals(namespace_))
+            else if ("*".Equals(controller))
             {
                 b.Append("(.*?)");
             }
@@ -92,7 +92,7 @@ namespace Lanravex.Forum.Plugins.View
             {
                 b.Append("(.*?)");
             }
-            else if ("*".Equals(namespace_))
+            else if ("*".Equals(action))
             {
                 b.Append("(.*?)");
             }
@@ -107,7 +107,7 @@ namespace Lanravex.Forum.Plugins.View
 
             if (!string.IsNullOrEmpty(viewName))
             {
-                if ("*".Equals(namespace_))
+                if ("*".Equals(viewName))
                 {
                     b.Append("(\\[(.*?)\\])?");
                 }
