@@ -22,7 +22,7 @@ namespace Lanravex.Forum.Plugins.Example
 
             for (int i = 5; i < args.Length; i++)
             {
-                bool matched = route.IsV(args[i]);
+                bool matched = route.IsMatch(args[i]);
                 if (matched)
                 {
                     results.Add(PluginContentResult.View("Hello from " + args[i]));

@@ -25,7 +25,7 @@ namespace Lanravex.Forum.Plugins.View
         /// <summary>
         /// 当前页面名称检测
         /// </summary>
-        public bool IsV(string pageRenderPoint)
+        public bool IsMatch(string pageRenderPoint)
         {
             return regex.IsMatch(pageRenderPoint);
         }

@@ -10,8 +10,8 @@ namespace Lanravex.Forum.Plugins.Tests
         {
             var route = PluginRenderPointRoute.Create("^Forum:Topic\\.(Show|List)\\.Top$");
 
-            Assert.True(route.IsV("forum:topic.show.TOP"));
-            Assert.False(route.IsV("Forum:Topic.Edit.Top"));
+            Assert.True(route.IsMatch("forum:topic.show.TOP"));
+            Assert.False(route.IsMatch("Forum:Topic.Edit.Top"));
         }
 
         [Theory]
@@ -30,7 +30,7 @@ namespace Lanravex.Forum.Plugins.Tests
         [InlineData("Forum", "Topic", "Show", "List", "Top", "Forum:Topic.Show[Grid].Top", false)]
         public void FormatRouteMatchesItsParts(string namespace_, string controller, string action, string viewName, string point, string renderPoint, bool expected)
         {
-            Assert.Equal(expected, PluginFormatRenderPointRoute.Create(namespace_, controller, action, viewName, point).IsV(renderPoint));
+            Assert.Equal(expected, PluginFormatRenderPointRoute.Create(namespace_, controller, action, viewName, point).IsMatch(renderPoint));
         }
     }
 }
