@@ -17,9 +17,9 @@ namespace Lanravex.Forum.Plugins.View
 
         public static PluginRenderPointRoute Create(string pattern)
         {
-            PluginRenderPointRoute fr = new PluginRenderPointRoute();
-            fr.regex = new Regex(pattern, RegexOptions.Compiled | RegexOptions.IgnoreCase | RegexOptions.Singleline);
-            return fr;
+            PluginRenderPointRoute route = new PluginRenderPointRoute();
+            route.regex = new Regex(pattern, RegexOptions.Compiled | RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            return route;
         }
 
         /// <summary>
